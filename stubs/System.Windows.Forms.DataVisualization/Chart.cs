@@ -14,8 +14,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public enum ChartDashStyle { NotSet, Solid }
     public enum BorderSkinStyle { None }
 
-    public class ChartList<T> : List<T> { }
-
     public class DataPoint
     {
         public object XValue;
@@ -102,10 +100,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Chart : Control
     {
-        public ChartList<ChartArea> ChartAreas { get; } = new ChartList<ChartArea>();
-        public ChartList<Series> Series { get; } = new ChartList<Series>();
-        public ChartList<Legend> Legends { get; } = new ChartList<Legend>();
-        public ChartList<Title> Titles { get; } = new ChartList<Title>();
+        public List<ChartArea> ChartAreas { get; } = new List<ChartArea>();
+        public List<Series> Series { get; } = new List<Series>();
+        public List<Legend> Legends { get; } = new List<Legend>();
+        public List<Title> Titles { get; } = new List<Title>();
         public Color BorderlineColor { get; set; }
         public ChartDashStyle BorderlineDashStyle { get; set; }
         public int BorderlineWidth { get; set; }
@@ -128,7 +126,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             double dMax = double.IsNaN(axisY.Maximum) ? Math.Max(0, points.Max()) : axisY.Maximum;
             if (dMax <= dMin)
                 dMax = dMin + 1;
-            int nTop = 10, nBottom = Height - Font.Height - 10;
+            int nTop = Font.Height + 14, nBottom = Height - 40;
             Func<double, float> toY = v => (float)(nBottom - (v - dMin) / (dMax - dMin) * (nBottom - nTop));
             float fZero = toY(Math.Max(dMin, Math.Min(dMax, 0)));
             float fSlot = (float)(Width - 20) / points.Count;
@@ -139,7 +137,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     float fLeft = 10 + i * fSlot + fSlot * 0.3f;
                     float fValue = toY(points[i].YValues[0]);
                     e.Graphics.FillRectangle(brush, fLeft, Math.Min(fZero, fValue), fSlot * 0.4f, Math.Abs(fZero - fValue));
-                    e.Graphics.DrawString(Convert.ToString(points[i].XValue), Font, Brushes.Black, 10 + i * fSlot + fSlot * 0.3f, nBottom + 2);
+                    e.Graphics.DrawString(Convert.ToString(points[i].XValue), Font, Brushes.Black, fLeft, 4);
                 }
             }
             e.Graphics.DrawLine(Pens.Gray, 10, fZero, Width - 10, fZero);
