@@ -49,6 +49,7 @@ namespace MidaZo
             this.dataGridAnalysis.RowHeadersVisible = false;
             this.dataGridAnalysis.Size = new System.Drawing.Size(560, 200);
             this.dataGridAnalysis.TabIndex = 0;
+            this.dataGridAnalysis.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGridAnalysis_CellFormatting);
             // 
             // frmCashAnalysis
             // 

@@ -15,6 +15,7 @@ namespace MidaZo
 
         private string m_sProductID;
         private string m_sCountryID;
+        private NumberFormatInfo m_CurrencyFormat = new NumberFormatInfo();
 
         #endregion
 
@@ -61,19 +62,32 @@ namespace MidaZo
 
             dataGridAnalysis.DataSource = dtAnalysis;
 
-            NumberFormatInfo cf = new NumberFormatInfo();
-            cf.CurrencySymbol = sCurrencySymbol;
+            m_CurrencyFormat.CurrencySymbol = sCurrencySymbol;
             foreach (DataGridViewColumn column in dataGridAnalysis.Columns)
             {
                 column.SortMode = DataGridViewColumnSortMode.NotSortable;
-                if (column.ValueType == typeof(double))
+                if (column.Index > 0)
                 {
-                    column.DefaultCellStyle.Format = "c";
-                    column.DefaultCellStyle.FormatProvider = cf;
                     column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                 }
             }
             dataGridAnalysis.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+        }
+
+        #endregion
+
+        #region Event handling
+
+        /// <summary>
+        /// Amounts are shown with the currency symbol passed to LoadData.
+        /// </summary>
+        private void dataGridAnalysis_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value is double)
+            {
+                e.Value = ((double)e.Value).ToString("c", m_CurrencyFormat);
+                e.FormattingApplied = true;
+            }
         }
 
         #endregion

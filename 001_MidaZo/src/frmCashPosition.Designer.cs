@@ -55,6 +55,7 @@ namespace MidaZo
             this.dataGridPL.RowHeadersVisible = false;
             this.dataGridPL.Size = new System.Drawing.Size(760, 300);
             this.dataGridPL.TabIndex = 0;
+            this.dataGridPL.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGrid_CellFormatting);
             // 
             // lblTopItems
             // 
@@ -75,6 +76,7 @@ namespace MidaZo
             this.dataGridTopItems.RowHeadersVisible = false;
             this.dataGridTopItems.Size = new System.Drawing.Size(370, 250);
             this.dataGridTopItems.TabIndex = 1;
+            this.dataGridTopItems.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGrid_CellFormatting);
             // 
             // lblTopCustomers
             // 
@@ -95,6 +97,7 @@ namespace MidaZo
             this.dataGridTopCustomers.RowHeadersVisible = false;
             this.dataGridTopCustomers.Size = new System.Drawing.Size(370, 250);
             this.dataGridTopCustomers.TabIndex = 2;
+            this.dataGridTopCustomers.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGrid_CellFormatting);
             // 
             // frmCashPosition
             // 

@@ -15,6 +15,7 @@ namespace MidaZo
         private JalneFen.CMODBCConnection m_OdbcConnection;
         private int m_nFiscalMonth;
         private int m_nFiscalYear;
+        private NumberFormatInfo m_CurrencyFormat = new NumberFormatInfo();
 
         #endregion
 
@@ -98,22 +99,35 @@ namespace MidaZo
 
             if (!bUpdateOnly)
             {
-                NumberFormatInfo cf = new NumberFormatInfo();
-                cf.CurrencySymbol = sCurrencySymbol;
+                m_CurrencyFormat.CurrencySymbol = sCurrencySymbol;
                 foreach (DataGridView dg in new DataGridView[] { dataGridPL, dataGridTopItems, dataGridTopCustomers })
                 {
                     foreach (DataGridViewColumn column in dg.Columns)
                     {
                         column.SortMode = DataGridViewColumnSortMode.NotSortable;
-                        if (column.ValueType == typeof(double))
+                        if (column.Index > 0)
                         {
-                            column.DefaultCellStyle.Format = "c";
-                            column.DefaultCellStyle.FormatProvider = cf;
                             column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                         }
                     }
                     dg.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                 }
+            }
+        }
+
+        #endregion
+
+        #region Event handling
+
+        /// <summary>
+        /// Amounts are shown with the currency symbol passed to LoadData.
+        /// </summary>
+        private void dataGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value is double)
+            {
+                e.Value = ((double)e.Value).ToString("c", m_CurrencyFormat);
+                e.FormattingApplied = true;
             }
         }
 

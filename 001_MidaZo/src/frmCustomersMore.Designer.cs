@@ -55,6 +55,7 @@ namespace MidaZo
             this.dataGridAged.RowHeadersVisible = false;
             this.dataGridAged.Size = new System.Drawing.Size(700, 220);
             this.dataGridAged.TabIndex = 0;
+            this.dataGridAged.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGrid_CellFormatting);
             // 
             // lblTotals
             // 
@@ -75,6 +76,7 @@ namespace MidaZo
             this.dataGridTotals.RowHeadersVisible = false;
             this.dataGridTotals.Size = new System.Drawing.Size(700, 50);
             this.dataGridTotals.TabIndex = 1;
+            this.dataGridTotals.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGrid_CellFormatting);
             // 
             // lblHistory
             // 
@@ -95,6 +97,7 @@ namespace MidaZo
             this.dataGridHistory.RowHeadersVisible = false;
             this.dataGridHistory.Size = new System.Drawing.Size(700, 180);
             this.dataGridHistory.TabIndex = 2;
+            this.dataGridHistory.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dataGrid_CellFormatting);
             // 
             // frmCustomersMore
             // 

@@ -15,6 +15,7 @@ namespace MidaZo
 
         protected string m_sAgedTable = "Aged_Receivables";
         protected string m_sHistoryTable = "All_Customers_Sales";
+        private NumberFormatInfo m_CurrencyFormat = new NumberFormatInfo();
 
         #endregion
 
@@ -31,8 +32,7 @@ namespace MidaZo
         /// </summary>
         public void LoadData(DataSet ds, double[] dTotalDueLC, string[] sPeriod, string sCurrencySymbol, short nFiscalYear)
         {
-            NumberFormatInfo cf = new NumberFormatInfo();
-            cf.CurrencySymbol = sCurrencySymbol;
+            m_CurrencyFormat.CurrencySymbol = sCurrencySymbol;
 
             dataGridAged.DataSource = ds.Tables[m_sAgedTable].DefaultView;
 
@@ -57,23 +57,26 @@ namespace MidaZo
             lblTotals.Text = "Totals in local currency (" + sCurrencySymbol + ")";
             lblHistory.Text = lblHistory.Text + " " + nFiscalYear.ToString();
 
-            foreach (DataGridViewColumn column in dataGridAged.Columns)
-            {
-                if (column.ValueType == typeof(double))
-                {
-                    column.DefaultCellStyle.Format = "n2";
-                    column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                }
-            }
-            foreach (DataGridViewColumn column in dataGridTotals.Columns)
-            {
-                column.DefaultCellStyle.Format = "c";
-                column.DefaultCellStyle.FormatProvider = cf;
-                column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-            }
             foreach (DataGridView dg in new DataGridView[] { dataGridAged, dataGridTotals, dataGridHistory })
             {
                 dg.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
+            }
+        }
+
+        #endregion
+
+        #region Event handling
+
+        /// <summary>
+        /// The aged amounts are in each row's own currency, named by its Currency column; the
+        /// totals and the history are in local currency.
+        /// </summary>
+        private void dataGrid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value is double)
+            {
+                e.Value = ((double)e.Value).ToString(sender == dataGridAged ? "n2" : "c", m_CurrencyFormat);
+                e.FormattingApplied = true;
             }
         }
 
