@@ -18,11 +18,12 @@ INSERT INTO MyCashPosition VALUES
     ('US Dollar Account', 'Bank', 1000.00, 500.00, 'US$'),
     ('Business Visa', 'Credit Card', 2300.00, 0, '$');
 
--- Open invoices and bills; the ages below are days before the day the file is built.
+-- Open invoices and bills; the ages below are days before the day the file is built. The
+-- invoice and the bill not yet due fall due next month.
 CREATE TABLE OpenSales (CardID INTEGER, Name TEXT, InvoiceNumber TEXT, InvoiceDate DATE, DueDate DATE,
     BalanceDue DOUBLE, CurrencySymbol TEXT, ExchangeRate DOUBLE);
 INSERT INTO OpenSales VALUES
-    (1, 'Harbour Cafe', '00001021', date('now', 'localtime', '-20 days'), date('now', 'localtime', '+10 days'), 1200.00, '$', 1),
+    (1, 'Harbour Cafe', '00001021', date('now', 'localtime', '-20 days'), date('now', 'localtime', 'start of month', '+1 month', '+4 days'), 1200.00, '$', 1),
     (1, 'Harbour Cafe', '00001008', date('now', 'localtime', '-45 days'), date('now', 'localtime', '-15 days'), 800.00, '$', 1),
     (2, 'Kingston Motors', '00000990', date('now', 'localtime', '-75 days'), date('now', 'localtime', '-45 days'), 1500.00, '$', 1),
     (3, 'Pacific Imports Inc', '00000975', date('now', 'localtime', '-100 days'), date('now', 'localtime', '-70 days'), 1000.00, 'US$', 1.5),
@@ -31,7 +32,7 @@ INSERT INTO OpenSales VALUES
 CREATE TABLE OpenPurchases (CardID INTEGER, Name TEXT, InvoiceNumber TEXT, InvoiceDate DATE, DueDate DATE,
     BalanceDue DOUBLE, CurrencySymbol TEXT, ExchangeRate DOUBLE);
 INSERT INTO OpenPurchases VALUES
-    (11, 'Acme Pipe Supplies', 'P-3310', date('now', 'localtime', '-10 days'), date('now', 'localtime', '+20 days'), 2100.00, '$', 1),
+    (11, 'Acme Pipe Supplies', 'P-3310', date('now', 'localtime', '-10 days'), date('now', 'localtime', 'start of month', '+1 month', '+14 days'), 2100.00, '$', 1),
     (11, 'Acme Pipe Supplies', 'P-3290', date('now', 'localtime', '-40 days'), date('now', 'localtime', '-10 days'), 600.00, '$', 1),
     (12, 'City Hardware', 'CH-880', date('now', 'localtime', '-65 days'), date('now', 'localtime', '-35 days'), 900.00, '$', 1),
     (13, 'Northern Fuels', 'NF-122', date('now', 'localtime', '-130 days'), date('now', 'localtime', '-100 days'), 300.00, '$', 1);
