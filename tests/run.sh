@@ -16,5 +16,6 @@ if [ -z "$DISPLAY" ]; then
     export DISPLAY=:97
     sleep 2
 fi
-MONO_IOMAP=all mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+PACKAGES_DIR=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: *//')
+MONO_IOMAP=all mono "$PACKAGES_DIR/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
     tests/bin/Debug/net48/Tests.dll -noshadow -parallel none "$@"
