@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Drawing;
@@ -27,12 +28,28 @@ namespace Tests
                    "</DATABASE><COUNTRY>" + sCountry + "</COUNTRY><PRODUCTID>" + sProduct + "</PRODUCTID></COMPANY></BUSINESSINSIGHTS>";
         }
 
+        /// <summary>The dashboard opened last, kept even when its Load throws.</summary>
+        static frmMainDashBoard s_Form;
+
         static frmMainDashBoard Open(string sXml)
         {
             Ui.UseAustralianCulture();
-            frmMainDashBoard form = new frmMainDashBoard(sXml);
-            form.Show();
-            return form;
+            s_Form = new frmMainDashBoard(sXml);
+            s_Form.Show();
+            return s_Form;
+        }
+
+        /// <summary>
+        /// Closes the dashboard. A busy-window thread that an exception left spinning is stopped,
+        /// so that it cannot keep the test process alive.
+        /// </summary>
+        static void Close(frmMainDashBoard form)
+        {
+            System.Threading.Thread worker = Ui.Get<System.Threading.Thread>(form, "m_LoadingIconThread");
+            if (!form.IsDisposed)
+                form.Close();
+            if (worker != null && !worker.Join(2000))
+                worker.Abort();
         }
 
         static string Label(frmMainDashBoard form, string sName)
@@ -89,7 +106,7 @@ namespace Tests
             }
             finally
             {
-                form.Close();
+                Close(form);
             }
         }
 
@@ -134,7 +151,7 @@ namespace Tests
             }
             finally
             {
-                form.Close();
+                Close(form);
             }
         }
 
@@ -161,7 +178,7 @@ namespace Tests
             }
             finally
             {
-                form.Close();
+                Close(form);
             }
         }
 
@@ -182,11 +199,18 @@ namespace Tests
             };
             foreach (var c in cases)
             {
-                frmMainDashBoard form = null;
-                var seen = Ui.Dismiss(() => form = Open(c.Item1));
+                List<string> seen;
+                try
+                {
+                    seen = Ui.Dismiss(() => Open(c.Item1));
+                }
+                finally
+                {
+                    Close(s_Form);
+                }
                 Assert.Single(seen);
                 Assert.StartsWith(c.Item2, seen[0]);
-                Assert.True(form.IsDisposed, c.Item2);
+                Assert.True(s_Form.IsDisposed, c.Item2);
             }
             Assert.False(File.Exists(sMissing));
 
@@ -196,9 +220,9 @@ namespace Tests
             Process[] others = { Process.Start(sFake, "60"), Process.Start(sFake, "60") };
             try
             {
-                frmMainDashBoard form = null;
-                Assert.Equal(new[] { "Business Insights is already open." }, Ui.Dismiss(() => form = Open(Xml(SampleFile))));
-                Assert.True(form.IsDisposed);
+                Assert.Equal(new[] { "Business Insights is already open." }, Ui.Dismiss(() => Open(Xml(SampleFile))));
+                Assert.True(s_Form.IsDisposed);
+                Close(s_Form);
             }
             finally
             {
@@ -222,7 +246,7 @@ namespace Tests
             }
             finally
             {
-                form.Close();
+                Close(form);
             }
         }
 
@@ -242,7 +266,7 @@ namespace Tests
             }
             finally
             {
-                form.Close();
+                Close(form);
             }
         }
 
@@ -258,7 +282,7 @@ namespace Tests
             }
             finally
             {
-                form.Close();
+                Close(form);
             }
         }
 
@@ -279,7 +303,7 @@ namespace Tests
                 }
                 finally
                 {
-                    form.Close();
+                    Close(form);
                 }
             }
         }

@@ -60,7 +60,7 @@ namespace Tests
         public static List<string> Dismiss(Action action, Action<Form> inspect = null)
         {
             List<string> seen = new List<string>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 300 };
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

@@ -25,28 +25,18 @@ namespace MidaZo
         private void InitializeComponent()
         {
             this.picLoading = new System.Windows.Forms.PictureBox();
-            this.lblLoading = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.picLoading)).BeginInit();
             this.SuspendLayout();
             // 
             // picLoading
             // 
             this.picLoading.Image = global::MidaZo.Properties.Resources.ajax_loader;
-            this.picLoading.Location = new System.Drawing.Point(62, 24);
+            this.picLoading.Location = new System.Drawing.Point(62, 36);
             this.picLoading.Name = "picLoading";
             this.picLoading.Size = new System.Drawing.Size(32, 32);
             this.picLoading.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             this.picLoading.TabIndex = 0;
             this.picLoading.TabStop = false;
-            // 
-            // lblLoading
-            // 
-            this.lblLoading.Location = new System.Drawing.Point(0, 64);
-            this.lblLoading.Name = "lblLoading";
-            this.lblLoading.Size = new System.Drawing.Size(156, 20);
-            this.lblLoading.TabIndex = 1;
-            this.lblLoading.Text = "Loading...";
-            this.lblLoading.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
             // frmRefresh
             // 
@@ -54,7 +44,6 @@ namespace MidaZo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(156, 104);
-            this.Controls.Add(this.lblLoading);
             this.Controls.Add(this.picLoading);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmRefresh";
@@ -68,6 +57,5 @@ namespace MidaZo
         #endregion
 
         private System.Windows.Forms.PictureBox picLoading;
-        private System.Windows.Forms.Label lblLoading;
     }
 }
