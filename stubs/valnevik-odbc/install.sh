@@ -11,7 +11,7 @@ gcc -shared -fPIC -O2 -o "$HERE/build/libvalnevikodbc.so" "$HERE/valnevik_odbc.c
     -DSQLITE_ODBC_LIBRARY="\"$SQLITE_ODBC\"" -Wl,--no-as-needed,-rpath,"$(dirname "$SQLITE_ODBC")" "$SQLITE_ODBC" -ldl
 for NAME in MYOAU1001 MYONZ0901; do
     printf '[%s]\nDescription=VALNEVIK ODBC stand-in\nDriver=%s\n' "$NAME" "$HERE/build/libvalnevikodbc.so" > "$HERE/build/$NAME.ini"
-    odbcinst -i -d -r -f "$HERE/build/$NAME.ini" > /dev/null 2>&1 || odbcinst -i -d -f "$HERE/build/$NAME.ini" > /dev/null
+    odbcinst -i -d -f "$HERE/build/$NAME.ini" > /dev/null
 done
 UNINSTALL=/etc/mono/registry/LocalMachine/software/microsoft/windows/currentversion/uninstall
 mkdir -p "$UNINSTALL/installshield_{55d5a77e-faaa-4358-b3e5-6565e024f78b}" "$UNINSTALL/{fa6ea8c2-2921-4acc-9aa6-c1858d03f4cf}"
