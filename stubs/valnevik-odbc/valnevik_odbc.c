@@ -82,22 +82,24 @@ static char *rewrite(const SQLCHAR *text, SQLINTEGER len)
     return out;
 }
 
-SQLRETURN SQL_API SQLExecDirect(SQLHSTMT stmt, SQLCHAR *text, SQLINTEGER len)
+/* Hands the rewritten statement to the SQLite driver's call of that name. */
+static SQLRETURN with_rewritten(const char *name, SQLHSTMT stmt, SQLCHAR *text, SQLINTEGER len)
 {
-    SQLRETURN (*next)(SQLHSTMT, SQLCHAR *, SQLINTEGER) = real("SQLExecDirect");
+    SQLRETURN (*next)(SQLHSTMT, SQLCHAR *, SQLINTEGER) = real(name);
     char *sql = rewrite(text, len);
     SQLRETURN ret = next(stmt, (SQLCHAR *)sql, SQL_NTS);
     free(sql);
     return ret;
 }
 
+SQLRETURN SQL_API SQLExecDirect(SQLHSTMT stmt, SQLCHAR *text, SQLINTEGER len)
+{
+    return with_rewritten("SQLExecDirect", stmt, text, len);
+}
+
 SQLRETURN SQL_API SQLPrepare(SQLHSTMT stmt, SQLCHAR *text, SQLINTEGER len)
 {
-    SQLRETURN (*next)(SQLHSTMT, SQLCHAR *, SQLINTEGER) = real("SQLPrepare");
-    char *sql = rewrite(text, len);
-    SQLRETURN ret = next(stmt, (SQLCHAR *)sql, SQL_NTS);
-    free(sql);
-    return ret;
+    return with_rewritten("SQLPrepare", stmt, text, len);
 }
 
 SQLRETURN SQL_API SQLDriverConnect(SQLHDBC dbc, SQLHWND hwnd, SQLCHAR *connIn, SQLSMALLINT connInLen,
