@@ -167,6 +167,13 @@ namespace Tests
                 Assert.Equal(new[] { "BusinessInsights was unable to locate the help file associated with this product." },
                              Ui.Dismiss(() => Ui.Get<ToolStripButton>(form, "ts_ButtonHelp").PerformClick()));
 
+                // The chart is shown by the dashboard's timer, half a second after loading.
+                BarColumn3D host = Ui.Get<BarColumn3D>(form, "barColumn3DCashAnalysis");
+                for (int i = 0; i < 40 && !host.Visible; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(50);
+                }
                 form.Size = new Size(1200, 900);
                 Panel cash = Ui.Get<Panel>(form, "panelMainCashPosition");
                 Panel analysis = Ui.Get<Panel>(form, "panelMainAnalysis");
@@ -175,6 +182,8 @@ namespace Tests
                 Assert.Equal(cash.Left, analysis.Left);
                 Assert.Equal(suppliers.Top, analysis.Top);
                 Assert.Equal(form.Height - 24 - 23 - suppliers.Top, suppliers.Height);
+                Control chart = host.Controls.OfType<Chart>().Single();
+                Assert.True(host.ClientRectangle.Contains(chart.Bounds), chart.Bounds + " in " + host.ClientRectangle);
             }
             finally
             {

@@ -846,9 +846,10 @@ namespace MidaZo
             // 
             // barColumn3DCashAnalysis
             // 
+            this.barColumn3DCashAnalysis.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right));
             this.barColumn3DCashAnalysis.BackColor = System.Drawing.Color.Transparent;
             this.barColumn3DCashAnalysis.Location = new System.Drawing.Point(0, 0);
-            this.barColumn3DCashAnalysis.Size = new System.Drawing.Size(420, 230);
+            this.barColumn3DCashAnalysis.Size = new System.Drawing.Size(420, 232);
             this.barColumn3DCashAnalysis.Visible = false;
             this.barColumn3DCashAnalysis.Name = "barColumn3DCashAnalysis";
             this.barColumn3DCashAnalysis.TabIndex = 47;
