@@ -108,6 +108,15 @@ namespace Tests
             {
                 Close(form);
             }
+
+            // The busy window also ends when told to stop before its thread has started.
+            ThreadWorker worker = new ThreadWorker();
+            worker.StopThread();
+            Thread busy = new Thread(worker.DoThread);
+            busy.Start();
+            bool bEnded = busy.Join(5000);
+            worker.StopThread();
+            Assert.True(bEnded);
         }
 
         [Fact]
@@ -252,6 +261,28 @@ namespace Tests
                 Assert.Equal(7100.0, months.Rows[0]["Expenses"]);
                 Assert.Equal(7200.0, months.Rows[1]["Profit to date"]);
                 Assert.Equal(12, months.Rows.Count);
+            }
+            finally
+            {
+                Close(form);
+            }
+
+            // A month without income keeps its place: the months after it do not move up.
+            string sCopy = Path.Combine(Path.GetTempPath(), "no-income-in-period-1.db");
+            File.Copy(SampleFile, sCopy, true);
+            Process.Start("sqlite3", sCopy + " \"DELETE FROM AccountActivities WHERE AccountID = 1 AND Period = 1\"").WaitForExit();
+            form = Open(Xml(sCopy));
+            try
+            {
+                DataTable months = Detail(form, "lblShowMeCashPosition_LinkClicked", "dataGridPL");
+                Assert.Equal(0.0, months.Rows[0]["Income"]);
+                Assert.Equal(11000.0, months.Rows[1]["Income"]);
+
+                // The company file is gone when the view is opened again: the busy window ends.
+                Ui.Get<JalneFen.CMODBCConnection>(form, "m_OdbcConnection").Disconnect();
+                File.Delete(sCopy);
+                Ui.Call(form, "lblShowMeCashPosition_LinkClicked", null, null);
+                Assert.True(Ui.Get<Thread>(form, "m_LoadingIconThread").Join(5000));
             }
             finally
             {

@@ -40,7 +40,8 @@ namespace MidaZo
 					{
 						dtFirstDay = new DateTime(invDate.Year, invDate.Month, 1);
 						// The day is counted from the first of the invoice month, so 10 gives the
-						// 11th, even if that is before the invoice date.
+						// 10th, even if that is before the invoice date.
+						nBalanceDueDays-=1;
 						dtDueDate = dtFirstDay.AddDays(nBalanceDueDays);
 					}
 					break;

@@ -37,9 +37,6 @@ namespace MidaZo
         // This method will be called when the thread is started.
         public void DoThread()
         {
-            // May have been set before.
-            _shouldStop = false;
-
             m_frmRefresh.Left = x;
             m_frmRefresh.Top = y;
             m_frmRefresh.Show();
@@ -53,6 +50,9 @@ namespace MidaZo
                 m_frmRefresh.Refresh();
                 m_frmRefresh.Invalidate();
             }
+            // Cleared only once the loop has seen it, so a stop asked for before the thread got
+            // here still ends the loop.
+            _shouldStop = false;
 
             m_frmRefresh.Close();
         }

@@ -98,10 +98,10 @@ namespace MidaZo
             // ampersand.
             msgFrm.OKButtonText = bUseEraseText ? "&Erase" : "&OK";
             msgFrm.ShowDialog();
-            // The result is read before Close, because it is the form's stored answer that is
+            // The result is read before Dispose, because it is the form's stored answer that is
             // returned.
             ret = msgFrm.Result;
-            msgFrm.Close();
+            msgFrm.Dispose();
             return ret;
         }
 
@@ -669,6 +669,11 @@ namespace MidaZo
                         drAgedReceivables[sPeriod[3]] = dPeriod4Due;
                         drAgedReceivables["Total Due"] = dPeriod1Due + dPeriod2Due + dPeriod3Due + dPeriod4Due;
                     }
+                    // The last card's row is removed in the same way when its total is zero.
+                    if (Convert.ToDouble(drAgedReceivables["Total Due"]) == 0)
+                    {
+                        drAgedReceivables.Delete();
+                    }
                 }
                 // The sales history is loaded into the same DataSet so the detail form receives it
                 // alongside the aged table.
@@ -694,8 +699,12 @@ namespace MidaZo
                     // range.
                     m_frmCustomersMore.LoadData(dsCustOweMeMoney, dTotalDueLC, sPeriod, m_sLocalCurrencySymbol, (short)m_nFiscalYear);
                     m_frmCustomersMore.ShowDialog();
-                    m_frmCustomersMore.Close();
+                    m_frmCustomersMore.Dispose();
                 }
+            }
+            else
+            {
+                workerObject3.StopThread();
             }
         }
 
@@ -812,6 +821,11 @@ namespace MidaZo
                         drAgedReceivables[sPeriod[3]] = dPeriod4Due;
                         drAgedReceivables["Total Due"] = dPeriod1Due + dPeriod2Due + dPeriod3Due + dPeriod4Due;
                     }
+                    // The last card's row is removed in the same way when its total is zero.
+                    if (Convert.ToDouble(drAgedReceivables["Total Due"]) == 0)
+                    {
+                        drAgedReceivables.Delete();
+                    }
                 }
                 m_OdbcConnection.Query("Select * from SupplierPurchasesHistory", ref dsSuppliersWhoIOweMoney, "All_Supplier_Purchases");
                 workerObject3.StopThread();
@@ -829,8 +843,12 @@ namespace MidaZo
                     m_frmSuppliersMore.Icon = this.Icon;
                     m_frmSuppliersMore.LoadData(dsSuppliersWhoIOweMoney, dTotalDueLC, sPeriod, m_sLocalCurrencySymbol, (short)m_nFiscalYear);
                     m_frmSuppliersMore.ShowDialog();
-                    m_frmSuppliersMore.Close();
+                    m_frmSuppliersMore.Dispose();
                 }
+            }
+            else
+            {
+                workerObject3.StopThread();
             }
         }
     }

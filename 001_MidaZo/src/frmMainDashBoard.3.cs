@@ -38,6 +38,7 @@ namespace MidaZo
             // start.
             Thread.Sleep(1);         // Give other thread time to start.
 
+            try
             {
                 // Fiscal year range
                 string[] sMonthYear = new string[12];
@@ -134,15 +135,17 @@ namespace MidaZo
                         {
                             adIncome[i] = 0;
                             adProfit[i] = 0;
+                            // Month i is the row of period i + 1. A month with no row keeps the
+                            // value 0.
+                            DataRow[] adrIncome = dsData.Tables["Income"].Select("Period = " + (i + 1));
+                            DataRow[] adrCOS    = dsData.Tables["COS"].Select("Period = " + (i + 1));
+                            DataRow[] adrEXP    = dsData.Tables["EXP"].Select("Period = " + (i + 1));
 
                             // Retrieve Income Info
-                            if (dsData.Tables["Income"].Rows.Count > i)
+                            if (adrIncome.Length > 0)
                             {
-                                // Query row i is used as month i, matched by row position rather
-                                // than by the Period column. A month with no row keeps the value
-                                // 0.
-                                adIncome[i] = Convert.ToDouble(dsData.Tables["Income"].Rows[i]["TotalAmount"]);
-                                adProfit[i] = Convert.ToDouble(dsData.Tables["Income"].Rows[i]["TotalAmount"]);
+                                adIncome[i] = Convert.ToDouble(adrIncome[0]["TotalAmount"]);
+                                adProfit[i] = Convert.ToDouble(adrIncome[0]["TotalAmount"]);
                             }
                             // Running income total. For example, monthly income of 100, 50 and 0
                             // gives cumulative values of 100, 150 and 150.
@@ -151,19 +154,19 @@ namespace MidaZo
 
                             // Retrive COS Info
                             adCOS[i] = 0;
-                            if (dsData.Tables["COS"].Rows.Count > i)
+                            if (adrCOS.Length > 0)
                             {
                                 // From this point adCOS holds cost of sales plus expenses. Profit
                                 // is income minus both.
-                                adCOS[i] = Convert.ToDouble(dsData.Tables["COS"].Rows[i]["TotalAmount"]);
-                                adProfit[i] -= Convert.ToDouble(dsData.Tables["COS"].Rows[i]["TotalAmount"]);
+                                adCOS[i] = Convert.ToDouble(adrCOS[0]["TotalAmount"]);
+                                adProfit[i] -= Convert.ToDouble(adrCOS[0]["TotalAmount"]);
                             }
 
                             // Retrieve Expense Info
-                            if (dsData.Tables["EXP"].Rows.Count > i)
+                            if (adrEXP.Length > 0)
                             {
-                                adCOS[i] += Convert.ToDouble(dsData.Tables["EXP"].Rows[i]["TotalAmount"]);
-                                adProfit[i] -= Convert.ToDouble(dsData.Tables["EXP"].Rows[i]["TotalAmount"]);
+                                adCOS[i] += Convert.ToDouble(adrEXP[0]["TotalAmount"]);
+                                adProfit[i] -= Convert.ToDouble(adrEXP[0]["TotalAmount"]);
                             }
                             // Running expense total. Cumulative profit below is running income
                             // minus running expenses; for example, 150 - 90 = 60.
@@ -261,9 +264,14 @@ namespace MidaZo
                                                 adPCustAmounts, adCustValues, asCustNames, this.m_sLocalCurrencySymbol, false);
                             // ShowDialog blocks until the user closes the window.
                             frmChildCP.ShowDialog();
-                            frmChildCP.Close();
+                            frmChildCP.Dispose();
                         }
                 }
+            }
+            finally
+            {
+                // Also stops the loading icon when the connection fails or the data throws.
+                workObject.StopThread();
             }
         }
 
@@ -331,14 +339,17 @@ namespace MidaZo
             Rectangle r = new Rectangle(0, (int)(this.Height * 0.75)-2, this.Width - 1, (this.Height - 1) / 4 + 5);
             Brush b = new LinearGradientBrush(r, Color.FromArgb(178,178,178), Color.FromArgb(214,214,214), LinearGradientMode.Vertical);
             e.Graphics.FillRectangle(b, r);
+            b.Dispose();
 
             r = new Rectangle(0, this.Height / 4, this.Width - 1, (int)(this.Height * 0.75) - this.Height / 4 + 14);
             b = new LinearGradientBrush(r, Color.FromArgb(204,204,204), Color.FromArgb(178,178,178), LinearGradientMode.Vertical);
             e.Graphics.FillRectangle(b, r);
+            b.Dispose();
 
             r = new Rectangle(0, 0, this.Width - 1, this.Height / 4 + 2);
             b = new LinearGradientBrush(r, Color.FromArgb(255,255,255), Color.FromArgb(204,204,204), LinearGradientMode.Vertical);
             e.Graphics.FillRectangle(b, r);
+            b.Dispose();
 
         }
 
@@ -400,9 +411,10 @@ namespace MidaZo
 
 
             // Paint the new text over top.
+            using (SolidBrush b = new SolidBrush(lAutoText.ForeColor))
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
-                                  new SolidBrush(lAutoText.ForeColor),
+                                  b,
                                  (float)lAutoText.Left - HeadMainPic_Cash.Left, 
                                  (float)lAutoText.Top - HeadMainPic_Cash.Top);
 
@@ -415,9 +427,10 @@ namespace MidaZo
 
 
             // Paint the new text over top.
+            using (SolidBrush b = new SolidBrush(lAutoText.ForeColor))
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
-                                  new SolidBrush(lAutoText.ForeColor),
+                                  b,
                                  (float)lAutoText.Left - HeadMainPic_Cust.Left, 
                                  (float)lAutoText.Top - HeadMainPic_Cust.Top);
         }
@@ -429,9 +442,10 @@ namespace MidaZo
 
 
             // Paint the new text over top.
+            using (SolidBrush b = new SolidBrush(lAutoText.ForeColor))
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
-                                  new SolidBrush(lAutoText.ForeColor),
+                                  b,
                                  (float)lAutoText.Left - HeadMainPic_Supp.Left, 
                                  (float)lAutoText.Top - HeadMainPic_Supp.Top);
         }
@@ -443,9 +457,10 @@ namespace MidaZo
 
 
             // Paint the new text over top.
+            using (SolidBrush b = new SolidBrush(lAutoText.ForeColor))
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
-                                  new SolidBrush(lAutoText.ForeColor),
+                                  b,
                                  (float)lAutoText.Left - HeadMainPic_Anal.Left, 
                                  (float)lAutoText.Top - HeadMainPic_Anal.Top);
         }
@@ -558,11 +573,11 @@ namespace MidaZo
             foreach (Control ctr in barColumn3DCashAnalysis.Controls)
                 if (ctr is System.Windows.Forms.DataVisualization.Charting.Chart)
                 {
-                    // The chart is sized from the outer analysis panel. The chart host grows 15
-                    // pixels in height for each chart it contains.
+                    // The chart is sized from the outer analysis panel. The chart host is 15
+                    // pixels taller than the chart.
                     System.Windows.Forms.DataVisualization.Charting.Chart chart = ctr as System.Windows.Forms.DataVisualization.Charting.Chart;
                     chart.Size = new Size(panelMainAnalysis.Size.Width - 31, panelMainAnalysis.Size.Height - 59);
-                    barColumn3DCashAnalysis.Size = new Size(barColumn3DCashAnalysis.Width, barColumn3DCashAnalysis.Size.Height+15);
+                    barColumn3DCashAnalysis.Size = new Size(barColumn3DCashAnalysis.Width, chart.Height+15);
                 }
             // Invalidate plus Refresh repaints at once, so the gradient bands match the new size.
             this.Invalidate();

@@ -408,7 +408,7 @@ namespace MidaZo
 
 		private void lblShowMeCashAnalysis_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			// The dialog is shown modally with the stored cash analysis record. Close after
+			// The dialog is shown modally with the stored cash analysis record. Dispose after
 			// ShowDialog releases the form once the user dismisses it.
 			frmCashAnalysis f = new frmCashAnalysis(ProductID, CountryID);
 
@@ -417,7 +417,7 @@ namespace MidaZo
 
 			f.LoadData(m_CashAnalysisRecord, m_sLocalCurrencySymbol);
 			f.ShowDialog();
-			f.Close();
+			f.Dispose();
 		}
 
 		private void frmMainDashBoard_HelpRequested(object sender, HelpEventArgs hlpevent)
@@ -506,7 +506,9 @@ namespace MidaZo
 				// CopyToClipBoard compares against.
 				ContextMenu1.MenuItems.Add("Copy to Clipboard...", new System.EventHandler(CopyToClipBoard));
 
-				// Associate this ContextMenu with the DataGrid.
+				// Associate this ContextMenu with the DataGrid, releasing the one it replaces.
+				if (dataGridMCP.ContextMenu != null)
+					dataGridMCP.ContextMenu.Dispose();
 				dataGridMCP.ContextMenu = ContextMenu1;
 
 				if (dataGridMCP.RowCount == 0)
@@ -530,7 +532,9 @@ namespace MidaZo
 				ContextMenu ContextMenu1 = new ContextMenu();
 				ContextMenu1.MenuItems.Add("Copy to Clipboard...", new System.EventHandler(CopyToClipBoard));
 
-				// Associate this ContextMenu with the DataGrid.
+				// Associate this ContextMenu with the DataGrid, releasing the one it replaces.
+				if (dataGridCOM.ContextMenu != null)
+					dataGridCOM.ContextMenu.Dispose();
 				dataGridCOM.ContextMenu = ContextMenu1;
 
 				if (dataGridCOM.RowCount == 0)
@@ -554,7 +558,9 @@ namespace MidaZo
 				ContextMenu ContextMenu1 = new ContextMenu();
 				ContextMenu1.MenuItems.Add("Copy to Clipboard...", new System.EventHandler(CopyToClipBoard));
 
-				// Associate this ContextMenu with the DataGrid.
+				// Associate this ContextMenu with the DataGrid, releasing the one it replaces.
+				if (dataGridSINTP.ContextMenu != null)
+					dataGridSINTP.ContextMenu.Dispose();
 				dataGridSINTP.ContextMenu = ContextMenu1;
 
 				if (dataGridSINTP.RowCount == 0)

@@ -136,6 +136,10 @@ namespace JalneFen
             {
                 m_sError = ex.Message;
             }
+            finally
+            {
+                InsertCommand.Dispose();
+            }
 
             return false;
         }

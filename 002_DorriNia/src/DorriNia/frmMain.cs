@@ -261,7 +261,8 @@ namespace DorriNia
 
             g.SmoothingMode = SmoothingMode.HighQuality;
 
-            g.FillRectangle(new SolidBrush(Color.FromArgb(255, 255, 255)), this.ClientRectangle);
+            using (SolidBrush whiteBrush = new SolidBrush(Color.FromArgb(255, 255, 255)))
+                g.FillRectangle(whiteBrush, this.ClientRectangle);
 
             // The vertical gradient runs from white at the top to light grey at the bottom and
             // covers the whole client area on every repaint.
@@ -272,6 +273,7 @@ namespace DorriNia
 
 
             g.FillRectangle(backgroundBrush, this.ClientRectangle);
+            backgroundBrush.Dispose();
         }
 
         private bool IsValidSerialNumber(string sNumber)
