@@ -26,11 +26,12 @@ cp "$RUNNER"/xunit.* "$OUT"/
   sed -n '/<appSettings>/,/<\/appSettings>/p' 002_DorriNia/src/App.config
   echo '</configuration>'; } > "$OUT/xunit.console.exe.config"
 # Mono's X11 driver is not thread-safe, and the dashboard's busy window runs on its own thread:
-# now and then the two race and a run fails or crashes. A run without a clean summary is tried
-# again, up to three times; a real fault fails every time.
+# now and then the two race and a run fails, crashes or hangs. The runner is kept on one CPU,
+# which makes that rare, and killed if it hangs; a run without a clean summary is tried again,
+# up to three times. A real fault fails every time.
 LOG=$(mktemp)
 for TRY in 1 2 3; do
-    timeout 300 mono "$OUT/xunit.console.exe" "$OUT/Tests.dll" -noshadow -appdomains denied -parallel none "$@" 2>&1 | tee "$LOG"
+    timeout -s KILL 120 taskset -c 0 mono "$OUT/xunit.console.exe" "$OUT/Tests.dll" -noshadow -appdomains denied -parallel none "$@" 2>&1 | tee "$LOG"
     if grep -q 'Total: [1-9][0-9]*, Errors: 0, Failed: 0' "$LOG"; then
         exit 0
     fi
