@@ -624,10 +624,10 @@ namespace MidaZo
 		private void ShowMyCashPosition(bool bUpdateOnly) // Populates the tiles and widgets content
 		{
 			bool bResult = false;
-			bool bResult1 = Connect();
+			bool bConnected = Connect();
 			double dBalance = 0.0;
 			var set = new DataSet();
-			if (bResult1 == true)
+			if (bConnected == true)
 			{
 				// Populate data from the cached view created by
 				// Pervasive responsible for keeping the account balance figures up to date

@@ -384,13 +384,13 @@ namespace MidaZo
             GetCompanyName(ref m_sCompanyName);
             this.Text = "AccountRight Business Insights - " + CompanyName;
 
-            // A single loading icon, started above, covers all four loads. Passing true tells each
-            // load not to start its own icon.
-            bool bSkipLoadingIcon = true;
-            ShowMyCashPosition(bSkipLoadingIcon);
-            ShowCustomersWhoOweMeMoney(bSkipLoadingIcon);
-            ShowSuppliersWhoIOweMoney(bSkipLoadingIcon);
-            ShowCashAnalysis(bSkipLoadingIcon);
+            // A single loading icon, started above, covers all four loads. Passing true keeps the
+            // grid columns and chart styling set up by the first load, and only rebinds the data.
+            bool bUpdateOnly = true;
+            ShowMyCashPosition(bUpdateOnly);
+            ShowCustomersWhoOweMeMoney(bUpdateOnly);
+            ShowSuppliersWhoIOweMoney(bUpdateOnly);
+            ShowCashAnalysis(bUpdateOnly);
 
             workObject.StopThread();
 

@@ -34,8 +34,8 @@ namespace MidaZo
 		/// </summary>
 		private void ShowCustomersWhoOweMeMoney(bool bUpdateOnly)
 		{
-			double val1 = 0;
-			double val2 = 0, val3 = 0, val4 = 0, valA = 0, valB = 0;
+			double dBucket1 = 0;
+			double dBucket2 = 0, dBucket3 = 0, dBucket4 = 0, dAmountDueLC = 0, dExchangeRate = 0;
 			bool bRefresh = false;
 
             bool bConnected = Connect();
@@ -113,16 +113,16 @@ namespace MidaZo
                 {
 					// The exchange rate converts each balance to local currency. A balance of 100
 					// at rate 0.65 adds 65.
-					valB = Convert.ToDouble (row["ExchangeRate"]);
+					dExchangeRate = Convert.ToDouble (row["ExchangeRate"]);
 					overduedays = Convert.ToInt32(row["OverDueDays"]);
 					// Rows with zero or negative overdue days are not yet due. They go only into
 					// totalValue and are marked deleted so the grid lists overdue invoices only.
 					if (overduedays <= 0)
 					{
 						double dueValue = Convert.ToDouble(row["BalanceDue"]);
-						if (valB != 1.0)
+						if (dExchangeRate != 1.0)
 						{
-							dueValue = dueValue*valB;
+							dueValue = dueValue*dExchangeRate;
 						}
 						totalValue = totalValue + dueValue;
 						// Delete only marks the row inside a foreach over Rows. The row stays in
@@ -131,29 +131,29 @@ namespace MidaZo
 					}
 					else
 					{
-						valA = Convert.ToDouble(row["BalanceDue"]);
-						if (valB != 1.0)
+						dAmountDueLC = Convert.ToDouble(row["BalanceDue"]);
+						if (dExchangeRate != 1.0)
 						{
-							valA = Convert.ToDouble(row["BalanceDue"])*valB;
+							dAmountDueLC = Convert.ToDouble(row["BalanceDue"])*dExchangeRate;
 						}
 						// Bucket limits are inclusive at the top. With a first period of 30, a row
 						// 30 days overdue goes to bucket 1 and a row 31 days overdue goes to
 						// bucket 2.
 						if (overduedays <= m_nPeriod1)
 						{
-							val1 = val1 + valA;
+							dBucket1 = dBucket1 + dAmountDueLC;
 						}
 						else if (overduedays > m_nPeriod1 && overduedays <= m_nPeriod2)
 						{
-							val2 = val2 + valA;
+							dBucket2 = dBucket2 + dAmountDueLC;
 						}
 						else if (overduedays > m_nPeriod2 && overduedays <= m_nPeriod3)
 						{
-							val3 = val3 + valA;
+							dBucket3 = dBucket3 + dAmountDueLC;
 						}
 						else if (overduedays > m_nPeriod3)
 						{
-							val4 = val4 + valA;
+							dBucket4 = dBucket4 + dAmountDueLC;
 						}
 					}
 				}
@@ -199,13 +199,13 @@ namespace MidaZo
 
 					// Total owed is the not-yet-due amount plus all four overdue buckets. Overdue
 					// alone is the sum of the buckets.
-					lblCustOwed.Text    = m_sLocalCurrencySymbol + string.Format("{0:n}", totalValue+val1+val2+val3+val4);
-					lblCustOverdue.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", val1+val2+val3+val4);
+					lblCustOwed.Text    = m_sLocalCurrencySymbol + string.Format("{0:n}", totalValue+dBucket1+dBucket2+dBucket3+dBucket4);
+					lblCustOverdue.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket1+dBucket2+dBucket3+dBucket4);
 
-					lblCust_Bucket1_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", val1);
-					lblCust_Bucket2_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", val2);
-					lblCust_Bucket3_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", val3);
-					lblCust_Bucket4_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", val4);
+					lblCust_Bucket1_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket1);
+					lblCust_Bucket2_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket2);
+					lblCust_Bucket3_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket3);
+					lblCust_Bucket4_Value.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket4);
 				}
 
 				lblCustOverdue.Left = (lblCustIsOverDue.Left-lblCustOverdue.Width);
@@ -221,11 +221,11 @@ namespace MidaZo
 		/// </summary>
 		private void ShowSuppliersWhoIOweMoney(bool bUpdateOnly)
 		{
-			double val1 = 0;
-			double val2 = 0, val3 = 0, val4 = 0, valA = 0, valB = 0;
+			double dBucket1 = 0;
+			double dBucket2 = 0, dBucket3 = 0, dBucket4 = 0, dAmountDueLC = 0, dExchangeRate = 0;
 			int nPeriod1_plus1 = m_nPeriod1 + 1;
 			int nPeriod2_plus1 = m_nPeriod2 + 1;
-			int nOut = 0;
+			int nOverDueDays = 0;
 			bool bRefresh = false;
 
             bool bConnected = Connect();
@@ -290,42 +290,42 @@ namespace MidaZo
 				// the indexes stay unchanged during the loop.
 				for(int i=0; i<dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows.Count; i++)
 				{
-					valB = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["ExchangeRate"]);
+					dExchangeRate = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["ExchangeRate"]);
 					int nRealValue = Convert.ToInt32(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["OverDueDays"]);
-					nOut = nRealValue;
-					if (nOut <= 0)
+					nOverDueDays = nRealValue;
+					if (nOverDueDays <= 0)
 					{
 						double dueValue = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["BalanceDue"]);
-						if (valB != 1.0)
+						if (dExchangeRate != 1.0)
 						{
-							dueValue = dueValue*valB;
+							dueValue = dueValue*dExchangeRate;
 						}
 						totalValue = totalValue + dueValue;
                         dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i].Delete();
                     }
                     else
 					{
-						valA = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["BalanceDue"]);
-						if (valB != 1.0)
+						dAmountDueLC = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["BalanceDue"]);
+						if (dExchangeRate != 1.0)
 						{
-							valA = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["BalanceDue"])*valB;
+							dAmountDueLC = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["BalanceDue"])*dExchangeRate;
 						}
 
-						if (nOut <= m_nPeriod1)
+						if (nOverDueDays <= m_nPeriod1)
 						{
-							val1 = val1 + valA;
+							dBucket1 = dBucket1 + dAmountDueLC;
 						}
-						else if (nOut > m_nPeriod1 && nOut <= m_nPeriod2)
+						else if (nOverDueDays > m_nPeriod1 && nOverDueDays <= m_nPeriod2)
 						{
-							val2 = val2 + valA;
+							dBucket2 = dBucket2 + dAmountDueLC;
 						}
-						else if (nOut > m_nPeriod2 && nOut <= m_nPeriod3)
+						else if (nOverDueDays > m_nPeriod2 && nOverDueDays <= m_nPeriod3)
 						{					
-							val3 = val3 + valA;
+							dBucket3 = dBucket3 + dAmountDueLC;
 						}
-						else if (nOut > m_nPeriod3)
+						else if (nOverDueDays > m_nPeriod3)
 						{
-							val4 = val4 + valA;
+							dBucket4 = dBucket4 + dAmountDueLC;
 						}
 					}
 				}
@@ -364,13 +364,13 @@ namespace MidaZo
 
 					dataGridSINTP.Invalidate();
 
-					lblSuppOwed.Text   = m_sLocalCurrencySymbol + string.Format("{0:n}", totalValue+val1+val2+val3+val4);
-					lblSuppOverdue.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", val1+val2+val3+val4);
+					lblSuppOwed.Text   = m_sLocalCurrencySymbol + string.Format("{0:n}", totalValue+dBucket1+dBucket2+dBucket3+dBucket4);
+					lblSuppOverdue.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket1+dBucket2+dBucket3+dBucket4);
 
-					lblSupp_Bucket1_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", val1);
-					lblSupp_Bucket2_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", val2);
-					lblSupp_Bucket3_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", val3);
-					lblSupp_Bucket4_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", val4);                    
+					lblSupp_Bucket1_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket1);
+					lblSupp_Bucket2_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket2);
+					lblSupp_Bucket3_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket3);
+					lblSupp_Bucket4_Value.Text  = m_sLocalCurrencySymbol + string.Format("{0:n}", dBucket4);                    
 				}
 
 				lblSuppOverdue.Left = (lblSuppIsOverDue.Left-lblSuppOverdue.Width);

@@ -373,7 +373,7 @@ namespace MidaZo
 
             int nScreenHeight = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
             int nScreenWidth = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
-            ThreadWorker workerObject3;
+            ThreadWorker workObject;
 
             // Below 1024 x 768 on the primary screen the dashboard refuses to start.
             if (nScreenHeight < 768 || nScreenWidth < 1024)
@@ -383,18 +383,18 @@ namespace MidaZo
                 return;
             }
 
-            workerObject3 = new ThreadWorker();
+            workObject = new ThreadWorker();
             // The loading icon is positioned relative to the centre of this form.
-            workerObject3.x = this.Left + (this.Width / 2) - 78;
-            workerObject3.y = this.Top + (this.Height / 2) - 52;
+            workObject.x = this.Left + (this.Width / 2) - 78;
+            workObject.y = this.Top + (this.Height / 2) - 52;
 
-            m_LoadingIconThread = new System.Threading.Thread(workerObject3.DoThread);
+            m_LoadingIconThread = new System.Threading.Thread(workObject.DoThread);
             m_LoadingIconThread.Start();
             while (!(m_LoadingIconThread.IsAlive)) ;
             System.Threading.Thread.Sleep(1);
             timer1.Enabled = true;
             StartProcess();
-            workerObject3.StopThread();
+            workObject.StopThread();
             // Toggling TopMost raises the window above others without leaving it pinned on top.
             TopMost = true;
             Focus();
@@ -523,13 +523,14 @@ namespace MidaZo
             m_nFiscalMonth = Convert.ToInt32(m_sFiscalMonth);
             GetLocalCurrencySymbol(ref m_sLocalCurrencySymbol);
 
-            bool bIsPayment = false;
+            bool bUpdateOnly = false;
 
-            // All four panels are loaded with bIsPayment false.
-            ShowCustomersWhoOweMeMoney(bIsPayment);
-            ShowMyCashPosition(bIsPayment);
-            ShowSuppliersWhoIOweMoney(bIsPayment);
-            ShowCashAnalysis(bIsPayment);
+            // The first load of each panel sets up its grid columns or chart, so bUpdateOnly is
+            // false.
+            ShowCustomersWhoOweMeMoney(bUpdateOnly);
+            ShowMyCashPosition(bUpdateOnly);
+            ShowSuppliersWhoIOweMoney(bUpdateOnly);
+            ShowCashAnalysis(bUpdateOnly);
         }
 
         private void ShowAgedReceivables()
@@ -547,11 +548,11 @@ namespace MidaZo
             long lLastCardID = 0;
             bool bIsSuccess = false;
 
-            ThreadWorker workerObject3 = new ThreadWorker();
-            workerObject3.x = this.Left + (this.Width / 2) - 78;
-            workerObject3.y = this.Top + (this.Height / 2) - 52;
+            ThreadWorker workObject = new ThreadWorker();
+            workObject.x = this.Left + (this.Width / 2) - 78;
+            workObject.y = this.Top + (this.Height / 2) - 52;
 
-            m_LoadingIconThread = new System.Threading.Thread(workerObject3.DoThread);
+            m_LoadingIconThread = new System.Threading.Thread(workObject.DoThread);
             m_LoadingIconThread.Start();
             while (!(m_LoadingIconThread.IsAlive)) ;
             System.Threading.Thread.Sleep(1);
@@ -563,11 +564,11 @@ namespace MidaZo
             // These are the column labels for the buckets. For example, with 30/60/90 they read
             // "0-30", "31-60", "61-90" and "Over 90". The same strings are used as DataTable
             // column names and are passed to the detail form.
-            int nPeriodX = m_nPeriod1 + 1;
-            int nPeriodY = m_nPeriod2 + 1;
+            int nPeriod1_plus1 = m_nPeriod1 + 1;
+            int nPeriod2_plus1 = m_nPeriod2 + 1;
             sPeriod[0] = "0-" + m_sPeriod1;
-            sPeriod[1] = nPeriodX.ToString() + "-" + m_sPeriod2;
-            sPeriod[2] = nPeriodY.ToString() + "-" + m_sPeriod3;
+            sPeriod[1] = nPeriod1_plus1.ToString() + "-" + m_sPeriod2;
+            sPeriod[2] = nPeriod2_plus1.ToString() + "-" + m_sPeriod3;
             sPeriod[3] = "Over " + m_sPeriod3;
 
             DataSet dsCustOweMeMoney = new DataSet();
@@ -679,7 +680,7 @@ namespace MidaZo
                 // alongside the aged table.
                 m_OdbcConnection.Query("Select * from CustomerSalesHistory", ref dsCustOweMeMoney, "All_Customers_Sales");
                 // The loading icon is stopped before any message box or dialog appears.
-                workerObject3.StopThread();
+                workObject.StopThread();
 
                 // The "nothing to show" message appears only when there are neither open balances
                 // nor any sales history.
@@ -692,19 +693,19 @@ namespace MidaZo
                 // Only the success of the balances query decides whether the detail form is shown.
                 if (bIsSuccess)
                 {
-                    frmCustomersMore m_frmCustomersMore = new frmCustomersMore();
-                    m_frmCustomersMore.Text = m_frmCustomersMore.Text + " - " + CompanyName;
-                    m_frmCustomersMore.Icon = this.Icon;
+                    frmCustomersMore frmChildCustomers = new frmCustomersMore();
+                    frmChildCustomers.Text = frmChildCustomers.Text + " - " + CompanyName;
+                    frmChildCustomers.Icon = this.Icon;
                     // The fiscal year is narrowed to short for LoadData. Year values fit in that
                     // range.
-                    m_frmCustomersMore.LoadData(dsCustOweMeMoney, dTotalDueLC, sPeriod, m_sLocalCurrencySymbol, (short)m_nFiscalYear);
-                    m_frmCustomersMore.ShowDialog();
-                    m_frmCustomersMore.Dispose();
+                    frmChildCustomers.LoadData(dsCustOweMeMoney, dTotalDueLC, sPeriod, m_sLocalCurrencySymbol, (short)m_nFiscalYear);
+                    frmChildCustomers.ShowDialog();
+                    frmChildCustomers.Dispose();
                 }
             }
             else
             {
-                workerObject3.StopThread();
+                workObject.StopThread();
             }
         }
 
@@ -723,11 +724,11 @@ namespace MidaZo
             long lLastCardID = 0;
             bool bIsSuccess = false;
 
-            ThreadWorker workerObject3 = new ThreadWorker();
-            workerObject3.x = this.Left + (this.Width / 2) - 78;
-            workerObject3.y = this.Top + (this.Height / 2) - 52;
+            ThreadWorker workObject = new ThreadWorker();
+            workObject.x = this.Left + (this.Width / 2) - 78;
+            workObject.y = this.Top + (this.Height / 2) - 52;
 
-            m_LoadingIconThread = new System.Threading.Thread(workerObject3.DoThread);
+            m_LoadingIconThread = new System.Threading.Thread(workObject.DoThread);
             m_LoadingIconThread.Start();
             while (!(m_LoadingIconThread.IsAlive)) ;
             System.Threading.Thread.Sleep(1);
@@ -735,11 +736,11 @@ namespace MidaZo
             bool bIsConnected = Connect();
 
             string[] sPeriod = new string[4];
-            int nPeriodX = m_nPeriod1 + 1;
-            int nPeriodY = m_nPeriod2 + 1;
+            int nPeriod1_plus1 = m_nPeriod1 + 1;
+            int nPeriod2_plus1 = m_nPeriod2 + 1;
             sPeriod[0] = "0-" + m_sPeriod1;
-            sPeriod[1] = nPeriodX.ToString() + "-" + m_sPeriod2;
-            sPeriod[2] = nPeriodY.ToString() + "-" + m_sPeriod3;
+            sPeriod[1] = nPeriod1_plus1.ToString() + "-" + m_sPeriod2;
+            sPeriod[2] = nPeriod2_plus1.ToString() + "-" + m_sPeriod3;
             sPeriod[3] = "Over " + m_sPeriod3;
 
             DataSet dsSuppliersWhoIOweMoney = new DataSet();
@@ -759,27 +760,27 @@ namespace MidaZo
                 if (dsSuppliersWhoIOweMoney.Tables["Suppliers_IOweMoney"].Rows.Count > 0)
                 {
                     lLastCardID = -1;
-                    DataRow drAgedReceivables = null;
+                    DataRow drAgedPayables = null;
                     foreach (DataRow drRow in dsSuppliersWhoIOweMoney.Tables["Suppliers_IOweMoney"].Rows)
                     {
                         if (lLastCardID != Convert.ToInt32(drRow["CardID"]))
                         {
-                            if (drAgedReceivables != null)
+                            if (drAgedPayables != null)
                             {
-                                if (Convert.ToDouble(drAgedReceivables["Total Due"]) == 0)
+                                if (Convert.ToDouble(drAgedPayables["Total Due"]) == 0)
                                 {
-                                    drAgedReceivables.Delete();
+                                    drAgedPayables.Delete();
                                 }
                             }
 
-                            drAgedReceivables = dsSuppliersWhoIOweMoney.Tables["Aged_Payables"].Rows.Add();
-                            drAgedReceivables["Supplier Name"] = drRow["Name"].ToString();
-                            drAgedReceivables["Currency"] = drRow["CurrencySymbol"].ToString();
+                            drAgedPayables = dsSuppliersWhoIOweMoney.Tables["Aged_Payables"].Rows.Add();
+                            drAgedPayables["Supplier Name"] = drRow["Name"].ToString();
+                            drAgedPayables["Currency"] = drRow["CurrencySymbol"].ToString();
 
-                            drAgedReceivables[sPeriod[0]] = dPeriod1Due = 0;
-                            drAgedReceivables[sPeriod[1]] = dPeriod2Due = 0;
-                            drAgedReceivables[sPeriod[2]] = dPeriod3Due = 0;
-                            drAgedReceivables[sPeriod[3]] = dPeriod4Due = 0;
+                            drAgedPayables[sPeriod[0]] = dPeriod1Due = 0;
+                            drAgedPayables[sPeriod[1]] = dPeriod2Due = 0;
+                            drAgedPayables[sPeriod[2]] = dPeriod3Due = 0;
+                            drAgedPayables[sPeriod[3]] = dPeriod4Due = 0;
 
                             lLastCardID = Convert.ToInt32(drRow["CardID"]);
                         }
@@ -815,20 +816,20 @@ namespace MidaZo
                             dTotalDueLC[3] += dAmountDueLC;
                         }
 
-                        drAgedReceivables[sPeriod[0]] = dPeriod1Due;
-                        drAgedReceivables[sPeriod[1]] = dPeriod2Due;
-                        drAgedReceivables[sPeriod[2]] = dPeriod3Due;
-                        drAgedReceivables[sPeriod[3]] = dPeriod4Due;
-                        drAgedReceivables["Total Due"] = dPeriod1Due + dPeriod2Due + dPeriod3Due + dPeriod4Due;
+                        drAgedPayables[sPeriod[0]] = dPeriod1Due;
+                        drAgedPayables[sPeriod[1]] = dPeriod2Due;
+                        drAgedPayables[sPeriod[2]] = dPeriod3Due;
+                        drAgedPayables[sPeriod[3]] = dPeriod4Due;
+                        drAgedPayables["Total Due"] = dPeriod1Due + dPeriod2Due + dPeriod3Due + dPeriod4Due;
                     }
                     // The last card's row is removed in the same way when its total is zero.
-                    if (Convert.ToDouble(drAgedReceivables["Total Due"]) == 0)
+                    if (Convert.ToDouble(drAgedPayables["Total Due"]) == 0)
                     {
-                        drAgedReceivables.Delete();
+                        drAgedPayables.Delete();
                     }
                 }
                 m_OdbcConnection.Query("Select * from SupplierPurchasesHistory", ref dsSuppliersWhoIOweMoney, "All_Supplier_Purchases");
-                workerObject3.StopThread();
+                workObject.StopThread();
 
                 if (dsSuppliersWhoIOweMoney.Tables["All_Supplier_Purchases"].Rows.Count == 0 && dsSuppliersWhoIOweMoney.Tables["Suppliers_IOweMoney"].Rows.Count == 0)
                 {
@@ -838,17 +839,17 @@ namespace MidaZo
 
                 if (bIsSuccess)
                 {
-                    frmSuppliersMore m_frmSuppliersMore = new frmSuppliersMore();
-                    m_frmSuppliersMore.Text = m_frmSuppliersMore.Text + " - " + CompanyName;
-                    m_frmSuppliersMore.Icon = this.Icon;
-                    m_frmSuppliersMore.LoadData(dsSuppliersWhoIOweMoney, dTotalDueLC, sPeriod, m_sLocalCurrencySymbol, (short)m_nFiscalYear);
-                    m_frmSuppliersMore.ShowDialog();
-                    m_frmSuppliersMore.Dispose();
+                    frmSuppliersMore frmChildSuppliers = new frmSuppliersMore();
+                    frmChildSuppliers.Text = frmChildSuppliers.Text + " - " + CompanyName;
+                    frmChildSuppliers.Icon = this.Icon;
+                    frmChildSuppliers.LoadData(dsSuppliersWhoIOweMoney, dTotalDueLC, sPeriod, m_sLocalCurrencySymbol, (short)m_nFiscalYear);
+                    frmChildSuppliers.ShowDialog();
+                    frmChildSuppliers.Dispose();
                 }
             }
             else
             {
-                workerObject3.StopThread();
+                workObject.StopThread();
             }
         }
     }
