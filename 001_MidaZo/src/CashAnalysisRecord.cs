@@ -47,14 +47,13 @@ namespace MidaZo
 
         public CashAnalysisRecord()
         {
-            // The 0.0f literals are float but widen exactly to double zero, so every amount starts
-            // at 0.0; the assignments repeat the default field value.
-            m_dOpeningCashPosition = 0.0f;
-            m_dOutstandingInvoicesDue = 0.0f;
-            m_dRecurringIncome = 0.0f;
-            m_dOutstandingBillsDue = 0.0f;
-            m_dRecurringExpenses = 0.0f;
-            m_dPayroll = 0.0f;
+            // Every amount starts at 0.0; the assignments repeat the default field value.
+            m_dOpeningCashPosition = 0.0;
+            m_dOutstandingInvoicesDue = 0.0;
+            m_dRecurringIncome = 0.0;
+            m_dOutstandingBillsDue = 0.0;
+            m_dRecurringExpenses = 0.0;
+            m_dPayroll = 0.0;
 
         }
     }

@@ -55,25 +55,22 @@ namespace MidaZo
 
 				// Get the date 2 months from today's date and extend it to the end of the month
 
-				DateTime dt2 = DateTime.Today;
 				// Bucket limits are month ends. A due date after dateMonth3 is ignored, one after
 				// dateMonth2 goes to month 2, and one after dateMonth1 goes to month 1. Everything
 				// else, including overdue items, lands in month 0.
-				DateTime dateMonth3 = dt2.AddMonths(2);
+				DateTime dateMonth3 = dt.AddMonths(2);
 				int nDaysInMonth = DateTime.DaysInMonth(dateMonth3.Year, dateMonth3.Month);
 				dateMonth3 = new DateTime(dateMonth3.Year, dateMonth3.Month, nDaysInMonth);
 
 				// Get the date 1 month from today's date and extend it to the end of the month
 
-				DateTime dt3 = DateTime.Today;
-				DateTime dateMonth2 = dt3.AddMonths(1);
+				DateTime dateMonth2 = dt.AddMonths(1);
 				nDaysInMonth = DateTime.DaysInMonth(dateMonth2.Year, dateMonth2.Month);
 				dateMonth2 = new DateTime(dateMonth2.Year, dateMonth2.Month, nDaysInMonth);
 
 				// Extend todays date to the end of the month
 
-				DateTime dt4 = DateTime.Today;
-				DateTime dateMonth1 = dt4;
+				DateTime dateMonth1 = dt;
 				nDaysInMonth = DateTime.DaysInMonth(dateMonth1.Year, dateMonth1.Month);
 				dateMonth1 = new DateTime(dateMonth1.Year, dateMonth1.Month, nDaysInMonth);
 
@@ -415,7 +412,7 @@ namespace MidaZo
 
 						// We only want Column1's values displayed i.e. The Deposits
 
-						Series series1 = (Series)myChart.Series[0];
+						Series series1 = myChart.Series[0];
 
 						// An update only rebinds the data and recalculates the axes. The full
 						// branch also styles the chart, so it must run first for a chart that has
@@ -429,7 +426,7 @@ namespace MidaZo
 							{
 								foreach (DataPoint point in serie.Points)
 								{
-									point.ToolTip = m_sLocalCurrencySymbol + string.Format("{0:n}", (object)point.YValues[0]);
+									point.ToolTip = m_sLocalCurrencySymbol + string.Format("{0:n}", point.YValues[0]);
 									// Max and min start at 0, so the axis always includes zero
 									// even when all values have the same sign.
 									if (point.YValues[0] > dMaxYvalue)
@@ -500,7 +497,7 @@ namespace MidaZo
 							{
 								foreach (DataPoint point in serie.Points)
 								{
-									point.ToolTip = m_sLocalCurrencySymbol + string.Format("{0:n}", (object)point.YValues[0]);
+									point.ToolTip = m_sLocalCurrencySymbol + string.Format("{0:n}", point.YValues[0]);
 									if (point.YValues[0] > dMaxYvalue)
 									{
 										dMaxYvalue = point.YValues[0];
@@ -684,14 +681,13 @@ namespace MidaZo
 					// and leaves the table rows unchanged.
 					dtSource.DefaultView.Sort = "AccountName ASC";
 					dataGridMCP.Invalidate();
-					lblTotalCash.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", (object)dTotalBank);
-					lblTotalCredits.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", (object)dTotalCredits);
-					lblTotalCash.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", (object)dTotalBank);
+					lblTotalCash.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dTotalBank);
+					lblTotalCredits.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dTotalCredits);
 					// Net cash is bank minus credits. For example, 20000 in bank and 3000 in
 					// credits gives 17000.
 					double dNetTotal = dTotalBank - dTotalCredits;
 					m_TotalNetPosition = dNetTotal;
-					lblNetCash.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", (object)dNetTotal);
+					lblNetCash.Text = m_sLocalCurrencySymbol + string.Format("{0:n}", dNetTotal);
 				} // End If
 
 			} // End if

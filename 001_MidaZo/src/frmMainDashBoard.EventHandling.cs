@@ -415,8 +415,8 @@ namespace MidaZo
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
                                   b,
-                                 (float)lAutoText.Left - HeadMainPic_Cash.Left, 
-                                 (float)lAutoText.Top - HeadMainPic_Cash.Top);
+                                 lAutoText.Left - HeadMainPic_Cash.Left, 
+                                 lAutoText.Top - HeadMainPic_Cash.Top);
 
         }
 
@@ -431,8 +431,8 @@ namespace MidaZo
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
                                   b,
-                                 (float)lAutoText.Left - HeadMainPic_Cust.Left, 
-                                 (float)lAutoText.Top - HeadMainPic_Cust.Top);
+                                 lAutoText.Left - HeadMainPic_Cust.Left, 
+                                 lAutoText.Top - HeadMainPic_Cust.Top);
         }
 
         private void HeadMainPic_Supp_Paint(object sender, PaintEventArgs e)
@@ -446,8 +446,8 @@ namespace MidaZo
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
                                   b,
-                                 (float)lAutoText.Left - HeadMainPic_Supp.Left, 
-                                 (float)lAutoText.Top - HeadMainPic_Supp.Top);
+                                 lAutoText.Left - HeadMainPic_Supp.Left, 
+                                 lAutoText.Top - HeadMainPic_Supp.Top);
         }
 
         private void HeadMainPic_Anal_Paint(object sender, PaintEventArgs e)
@@ -461,8 +461,8 @@ namespace MidaZo
             e.Graphics.DrawString(lAutoText.Text,
                                   lAutoText.Font,
                                   b,
-                                 (float)lAutoText.Left - HeadMainPic_Anal.Left, 
-                                 (float)lAutoText.Top - HeadMainPic_Anal.Top);
+                                 lAutoText.Left - HeadMainPic_Anal.Left, 
+                                 lAutoText.Top - HeadMainPic_Anal.Top);
         }
 
         /// <summary>

@@ -291,8 +291,7 @@ namespace MidaZo
 				for(int i=0; i<dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows.Count; i++)
 				{
 					dExchangeRate = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["ExchangeRate"]);
-					int nRealValue = Convert.ToInt32(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["OverDueDays"]);
-					nOverDueDays = nRealValue;
+					nOverDueDays = Convert.ToInt32(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["OverDueDays"]);
 					if (nOverDueDays <= 0)
 					{
 						double dueValue = Convert.ToDouble(dsSuppliers.Tables["Suppliers_I_Owe_Money"].Rows[i]["BalanceDue"]);
@@ -450,7 +449,7 @@ namespace MidaZo
 
 			if (fi.Exists)
 			{
-				Process process = Process.Start(sDir);
+				Process.Start(sDir);
 			}
 			else
 			{

@@ -81,7 +81,7 @@ namespace DorriNia
             // on text change.
             if (!IsValidSerialNumber(txtRegNumber.Text))
             {
-                string sMsg = string.Format(MSG_SN_ERR_FL, new object[] { txtRegNumber.Text }) + Environment.NewLine + Environment.NewLine + MSG_SN_ERR_SL;
+                string sMsg = string.Format(MSG_SN_ERR_FL, txtRegNumber.Text) + Environment.NewLine + Environment.NewLine + MSG_SN_ERR_SL;
                 MessageBoxAlert.Show(MessageBoxAlertType.Error, sMsg, string.Empty, this.Text);
                 return;
             }
@@ -150,7 +150,7 @@ namespace DorriNia
             catch (System.Exception err)
             {
                 // A non-COM failure has no HRESULT, so the error number shows as 0.
-                string sMsg = string.Format(MSG_REG_ERR, new object[] { err.Message, 0 });
+                string sMsg = string.Format(MSG_REG_ERR, err.Message, 0);
                 sMsg += System.Environment.NewLine;
                 sMsg += err.Message;
                 MessageBoxAlert.Show(MessageBoxAlertType.Error, sMsg, string.Empty, this.Text);
