@@ -11,7 +11,7 @@ using MidaZo.Properties;
 
 namespace MidaZo
 {
-    public partial class frmMainDashBoard : Form // Form
+    public partial class frmMainDashBoard : Form
     {
         #region frmMainDashBoard
 
